@@ -9,5 +9,56 @@ namespace WpfApp1
     /// </summary>
     public partial class MainWindow : Window
     {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+
+        private void Cesar_Click(object sender, RoutedEventArgs e)
+        {
+            ResultBox.Text = cipher.Cesar(InputBox.Text);
+        }
+
+        private void Binary_Click(object sender, RoutedEventArgs e)
+        {
+            ResultBox.Text = cipher.Binary(InputBox.Text);
+        }
+
+        private void Vigenère_Click(object sender, RoutedEventArgs e)
+        {
+            if (HasKey())
+            {
+                ResultBox.Text = cipher.VigenèreCypher(InputBox.Text, KeyBox.Text);
+            }
+        }
+
+        private void DeCesar_Click(object sender, RoutedEventArgs e)
+        {
+            ResultBox.Text = decypher.DeCesar(InputBox.Text);
+        }
+
+        private void DeBinary_Click(object sender, RoutedEventArgs e)
+        {
+            ResultBox.Text = decypher.DeBinary(InputBox.Text);
+        }
+
+        private void DeVigenère_Click(object sender, RoutedEventArgs e)
+        {
+            if (HasKey())
+            {
+                ResultBox.Text = decypher.DeVigenèreCypher(InputBox.Text, KeyBox.Text);
+            }
+        }
+
+        // The Vigenère methods read key[0], so an empty key box is refused here.
+        private bool HasKey()
+        {
+            if (KeyBox.Text.Length == 0)
+            {
+                MessageBox.Show("Type a key for Vigenère first.");
+                return false;
+            }
+            return true;
+        }
     }
 }

@@ -26,7 +26,12 @@ namespace WpfApp1
         }
         public static string DeBinary(string text)
         {
-            return text;
+            var res = new StringBuilder();
+            foreach (var code in text.Split(' ', StringSplitOptions.RemoveEmptyEntries))
+            {
+                res.Append((char)Convert.ToInt32(code, 2));
+            }
+            return res.ToString();
         }
 
         /// <summary>

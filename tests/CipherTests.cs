@@ -1,0 +1,45 @@
+using Xunit;
+
+namespace WpfApp1
+{
+    public class CipherTests
+    {
+        [Fact]
+        public void Cesar_ShiftsByThreeAndWrapsPastZ()
+        {
+            Assert.Equal("Abc, Def!", cipher.Cesar("Xyz, Abc!"));
+        }
+
+        [Fact]
+        public void DeCesar_ShiftsBackAndWrapsPastA()
+        {
+            Assert.Equal("Xyz, Abc!", decypher.DeCesar("Abc, Def!"));
+        }
+
+        [Fact]
+        public void Binary_WritesEachCodeInBaseTwo()
+        {
+            Assert.Equal("1001000 1101001 100000 100001", cipher.Binary("Hi !"));
+        }
+
+        [Theory]
+        [InlineData("1001000 1101001 100000 100001", "Hi !")]
+        [InlineData("", "")]
+        public void DeBinary_ReadsTheCodesBack(string codes, string text)
+        {
+            Assert.Equal(text, decypher.DeBinary(codes));
+        }
+
+        [Fact]
+        public void VigenèreCypher_SkipsKeyOnNonLetters()
+        {
+            Assert.Equal("Lxfopv ef Rnhr!", cipher.VigenèreCypher("Attack at Dawn!", "LEMON"));
+        }
+
+        [Fact]
+        public void DeVigenèreCypher_SkipsKeyOnNonLetters()
+        {
+            Assert.Equal("Attack at Dawn!", decypher.DeVigenèreCypher("Lxfopv ef Rnhr!", "LEMON"));
+        }
+    }
+}
