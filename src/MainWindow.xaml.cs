@@ -39,7 +39,14 @@ namespace WpfApp1
 
         private void DeBinary_Click(object sender, RoutedEventArgs e)
         {
-            ResultBox.Text = decypher.DeBinary(InputBox.Text);
+            try
+            {
+                ResultBox.Text = decypher.DeBinary(InputBox.Text);
+            }
+            catch (System.FormatException)
+            {
+                MessageBox.Show("Binary codes are 0s and 1s, separated by spaces.");
+            }
         }
 
         private void DeVigenère_Click(object sender, RoutedEventArgs e)

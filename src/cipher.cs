@@ -17,7 +17,7 @@ namespace WpfApp1
             var res = new StringBuilder();
             foreach (var t in text)
             {
-                if (char.IsLetter(t))
+                if (char.IsAsciiLetter(t))
                 {
                     var a = char.IsUpper(t) ? 'A' : 'a';
                     // Wraps within the alphabet, keeping case: 'x' gives (23 + 3) % 26 = 0, which
@@ -48,8 +48,8 @@ namespace WpfApp1
         }
 
         /// <summary>
-        /// Key position j advances only on letters, so spaces and punctuation do not use up key
-        /// letters. The key must be non-empty, since key[0] is read for the first letter.
+        /// Key position j advances only on letters a-z and A-Z, so other characters do not use up
+        /// key letters. The key must be non-empty, since key[0] is read for the first letter.
         /// </summary>
         public static string VigenèreCypher(string text, string key)
         {
@@ -57,11 +57,12 @@ namespace WpfApp1
             for (int i = 0, j = 0; i < text.Length; i++)
             {
                 char c = text[i];
-                if (char.IsLetter(c))
+                if (char.IsAsciiLetter(c))
                 {
                     var a = char.IsUpper(c) ? 'A' : 'a';
-                    // Key letters are lowercased, so 'B' and 'b' both shift by 1.
-                    var k = char.ToLower(key[j]) - 'a';
+                    // Key letters are lowercased, so 'B' and 'b' both shift by 1. Any other key
+                    // character is brought into 0-25, so the result stays a letter.
+                    var k = ((char.ToLower(key[j]) - 'a') % 26 + 26) % 26;
                     res.Append((char)((c + k - a) % 26 + a));
                     if (++j == key.Length)
                     {

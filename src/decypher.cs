@@ -10,7 +10,7 @@ namespace WpfApp1
             var res = new StringBuilder();
             foreach (var c in text)
             {
-                if (char.IsLetter(c))
+                if (char.IsAsciiLetter(c))
                 {
                     var a = char.IsUpper(c) ? 'A' : 'a';
                     // Adding 26 keeps the left operand non-negative, because C# % keeps the sign
@@ -44,10 +44,10 @@ namespace WpfApp1
             for (int i = 0, j = 0; i < text.Length; i++)
             {
                 char c = text[i];
-                if (char.IsLetter(c))
+                if (char.IsAsciiLetter(c))
                 {
                     var a = char.IsUpper(c) ? 'A' : 'a';
-                    var k = char.ToLower(key[j]) - 'a';
+                    var k = ((char.ToLower(key[j]) - 'a') % 26 + 26) % 26;
                     // The + 26 keeps the value non-negative before the modulo.
                     res.Append((char)((c - k - a + 26) % 26 + a));
                     if (++j == key.Length)

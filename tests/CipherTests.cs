@@ -8,12 +8,14 @@ namespace WpfApp1
         public void Cesar_ShiftsByThreeAndWrapsPastZ()
         {
             Assert.Equal("Abc, Def!", cipher.Cesar("Xyz, Abc!"));
+            Assert.Equal("Fdié", cipher.Cesar("Café"));
         }
 
         [Fact]
         public void DeCesar_ShiftsBackAndWrapsPastA()
         {
             Assert.Equal("Xyz, Abc!", decypher.DeCesar("Abc, Def!"));
+            Assert.Equal("Café", decypher.DeCesar("Fdié"));
         }
 
         [Fact]
@@ -34,12 +36,14 @@ namespace WpfApp1
         public void VigenèreCypher_SkipsKeyOnNonLetters()
         {
             Assert.Equal("Lxfopv ef Rnhr!", cipher.VigenèreCypher("Attack at Dawn!", "LEMON"));
+            Assert.Equal("Neré", cipher.VigenèreCypher("Café", "LEMON"));
         }
 
         [Fact]
         public void DeVigenèreCypher_SkipsKeyOnNonLetters()
         {
             Assert.Equal("Attack at Dawn!", decypher.DeVigenèreCypher("Lxfopv ef Rnhr!", "LEMON"));
+            Assert.Equal("Café", decypher.DeVigenèreCypher("Neré", "LEMON"));
         }
     }
 }
