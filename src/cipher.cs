@@ -34,17 +34,17 @@ namespace WpfApp1
 
         public static string Binary(string text)
         {
-            var bytes = new List<string>();
+            var codes = new List<string>();
 
             foreach (char s in text)
             {
                 // No padding to a fixed width: 'A' (65) becomes "1000001" and a space (32) becomes
                 // "100000". The space separators are what keep the codes apart.
                 var binaryValue = Convert.ToString((int)s, 2);
-                bytes.Add(binaryValue);
+                codes.Add(binaryValue);
             }
 
-            return string.Join(" ", bytes);
+            return string.Join(" ", codes);
         }
 
         /// <summary>
