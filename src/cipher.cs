@@ -40,8 +40,7 @@ namespace WpfApp1
             {
                 // No padding to a fixed width: 'A' (65) becomes "1000001" and a space (32) becomes
                 // "100000". The space separators are what keep the codes apart.
-                var binaryValue = Convert.ToString((int)s, 2);
-                codes.Add(binaryValue);
+                codes.Add(Convert.ToString((int)s, 2));
             }
 
             return string.Join(" ", codes);
